@@ -27,9 +27,8 @@ namespace WpfInkHost
 
             JpegBitmapEncoder encoder = new JpegBitmapEncoder();
             encoder.Frames.Add(BitmapFrame.Create(bmp));
-            // The stream is left positioned at its end; callers must rewind before reading the
-            // JPEG.
             encoder.Save(mystream);
+            mystream.Position = 0;
             return mystream;
         }
         
