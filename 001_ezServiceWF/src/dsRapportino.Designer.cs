@@ -5,10 +5,296 @@ namespace ezServiceWF {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class dsRapportino : global::System.Data.DataSet {
+        private RapportiDataTable tableRapporti;
+        
+        private RapportiABSDataTable tableRapportiABS;
+        
+        private eza_ticketDataTable tableeza_ticket;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public dsRapportino() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RapportiDataTable Rapporti {
+            get {
+                return this.tableRapporti;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RapportiABSDataTable RapportiABS {
+            get {
+                return this.tableRapportiABS;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public eza_ticketDataTable eza_ticket {
+            get {
+                return this.tableeza_ticket;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            dsRapportino cln = ((dsRapportino)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        internal void InitVars() {
+            this.tableRapporti = ((RapportiDataTable)(base.Tables["Rapporti"]));
+            this.tableRapporti.InitVars();
+            this.tableRapportiABS = ((RapportiABSDataTable)(base.Tables["RapportiABS"]));
+            this.tableRapportiABS.InitVars();
+            this.tableeza_ticket = ((eza_ticketDataTable)(base.Tables["eza_ticket"]));
+            this.tableeza_ticket.InitVars();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "dsRapportino";
+            this.Namespace = "http://tempuri.org/dsRapportino.xsd";
+            this.tableRapporti = new RapportiDataTable();
+            base.Tables.Add(this.tableRapporti);
+            this.tableRapportiABS = new RapportiABSDataTable();
+            base.Tables.Add(this.tableRapportiABS);
+            this.tableeza_ticket = new eza_ticketDataTable();
+            base.Tables.Add(this.tableeza_ticket);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            dsRapportino ds = new dsRapportino();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            // Adds this DataSet's schema to xs unless the same schema is there already.
+            RapportiABSDataTable.GetTypedTableSchema(xs);
+            return type;
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public delegate void RapportiRowChangeEventHandler(object sender, RapportiRowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public delegate void RapportiABSRowChangeEventHandler(object sender, RapportiABSRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class RapportiDataTable : global::System.Data.TypedTableBase<RapportiRow> {
+            
+            private global::System.Data.DataColumn columnCodRapporto;
+            
+            private global::System.Data.DataColumn columnNumeroRapporto;
+            
+            private global::System.Data.DataColumn columnDataRapporto;
+            
+            private global::System.Data.DataColumn columnCodTecnico1;
+            
+            private global::System.Data.DataColumn columnTecnico1Rapporto;
+            
+            private global::System.Data.DataColumn columnCodTecnico2;
+            
+            private global::System.Data.DataColumn columnTecnico2Rapporto;
+            
+            private global::System.Data.DataColumn columnCodImpianto;
+            
+            private global::System.Data.DataColumn columnDescrizioneImpianto;
+            
+            private global::System.Data.DataColumn columnIndirizzoImpianto;
+            
+            private global::System.Data.DataColumn columnCodEnte;
+            
+            private global::System.Data.DataColumn columnDescrizioneEnte;
+            
+            private global::System.Data.DataColumn columnCodEnteFT;
+            
+            private global::System.Data.DataColumn columnDescrizioneENteFT;
+            
+            private global::System.Data.DataColumn columnCodCentro;
+            
+            private global::System.Data.DataColumn columnDescrizioneCentro;
+            
+            private global::System.Data.DataColumn columnRichiestaDaSig;
+            
+            private global::System.Data.DataColumn columnRiferimentoCliente;
+            
+            private global::System.Data.DataColumn columnCodTipoIntervento;
+            
+            private global::System.Data.DataColumn columnTipologiaIntervento;
+            
+            private global::System.Data.DataColumn columnTerminiCommerciali;
+            
+            private global::System.Data.DataColumn columnTipoImpianto;
+            
+            private global::System.Data.DataColumn columnGuastoSegnalato;
+            
+            private global::System.Data.DataColumn columnDescrizioneIntervento;
+            
+            private global::System.Data.DataColumn columnIDStatoIntervento;
+            
+            private global::System.Data.DataColumn columnStatoIntervento;
+            
+            private global::System.Data.DataColumn columnApprovatoDaInk;
+            
+            private global::System.Data.DataColumn columnApprovatoDaChar;
+            
+            private global::System.Data.DataColumn columnTecnicoInk;
+            
+            private global::System.Data.DataColumn columnTecnicoChar;
+            
+            private global::System.Data.DataColumn columnNumeroDDT;
+            
+            private global::System.Data.DataColumn columnDataDDT;
+            
+            private global::System.Data.DataColumn columnScaricato;
+            
+            private global::System.Data.DataColumn columnKmRapportino;
+            
+            private global::System.Data.DataColumn columnPedaggioRapportino;
+            
+            private global::System.Data.DataColumn columnSpeseVitto;
+            
+            private global::System.Data.DataColumn columnNumeroTicket;
+            
+            private global::System.Data.DataColumn columnfgEliminato;
+            
+            private global::System.Data.DataColumn columnTotOreLavori;
+            
+            private global::System.Data.DataColumn columnEmailTecnico1Rapporto;
+            
+            private global::System.Data.DataColumn columnEmailTecnico2Rapporto;
+            
+            private global::System.Data.DataColumn columnSpeseAlloggio;
+            
+            private global::System.Data.DataColumn columnDataOraInizioLavori1;
+            
+            private global::System.Data.DataColumn columnDataOraFineLavori1;
+            
+            private global::System.Data.DataColumn columnDataOraInizioLavori2;
+            
+            private global::System.Data.DataColumn columnDataOraFineLavori2;
+            
+            private global::System.Data.DataColumn columnTotOreLavori1;
+            
+            private global::System.Data.DataColumn columnTotOreLavori2;
+            
+            private global::System.Data.DataColumn columnNumeroRapportoManuale;
+            
+            private global::System.Data.DataColumn columnPrTelefonoImpianto;
+            
+            private global::System.Data.DataColumn columnTelefonoImpianto;
+            
+            private global::System.Data.DataColumn columnDescrizioneSpeseAltro;
+            
+            private global::System.Data.DataColumn columnImportoSpeseAltro;
+            
+            private global::System.Data.DataColumn columnAnnotazioni;
+            
+            private global::System.Data.DataColumn columnTotOreViaggio;
+            
+            private global::System.Data.DataColumn columnOreViaggoAndata;
+            
+            private global::System.Data.DataColumn columnOreViaggoRitorno;
+            
+            private global::System.Data.DataColumn columnAnnotazioniRiservate;
+            
+            private global::System.Data.DataColumn columnGuastoRilevato;
+            
+            private global::System.Data.DataColumn columnTecnicoChar1;
+            
+            private global::System.Data.DataColumn columnTecnicoChar2;
+            
+            private global::System.Data.DataColumn columnIDStato;
+            
+            private global::System.Data.DataColumn columnDescrizioneStato;
+            
+            private global::System.Data.DataColumn columnTicketAPagamento;
+            
+            private global::System.Data.DataColumn columnDataOraUltimoInvio;
+            
+            private global::System.Data.DataColumn columnSerialeInvio;
+            
+            private global::System.Data.DataColumn columnDataOraChiusuraRapporto;
+            
+            private global::System.Data.DataColumn columnOrdineCliente;
+            
+            private global::System.Data.DataColumn columnOrdinePrestazione;
+            
+            private global::System.Data.DataColumn columnNumeroCommessa;
+            
+            private global::System.Data.DataColumn columnAnnotazioniImpianto;
+            
+            private global::System.Data.DataColumn columnTicketEsterno;
+            
+            private global::System.Data.DataColumn columnRapportoEsterno;
+            
+            private global::System.Data.DataColumn columnRiferimentoOffertaConsuntivo;
+            
+            private global::System.Data.DataColumn columnNrRichiestaCliente;
+            
+            private global::System.Data.DataColumn columnNrConsuntivo;
+            
+            private global::System.Data.DataColumn columnNumeroDDT2;
+            
+            private global::System.Data.DataColumn columnCodFiliale;
+            
+            private global::System.Data.DataColumn columnDataDDT2;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public RapportiDataTable() {
+                this.TableName = "Rapporti";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public event RapportiRowChangeEventHandler RapportiRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public event RapportiRowChangeEventHandler RapportiRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public event RapportiRowChangeEventHandler RapportiRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public event RapportiRowChangeEventHandler RapportiRowDeleted;
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             internal void InitVars() {
@@ -385,6 +671,393 @@ namespace ezServiceWF {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public void RemoveRapportiRow(RapportiRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class RapportiABSDataTable : global::System.Data.TypedTableBase<RapportiABSRow> {
+            
+            private global::System.Data.DataColumn columnNrTicketDalrorio;
+            
+            private global::System.Data.DataColumn columnArchibus;
+            
+            private global::System.Data.DataColumn columnDataTicketDalrorio;
+            
+            private global::System.Data.DataColumn columnDataSLADalrorio;
+            
+            private global::System.Data.DataColumn columnNumeroRapporto;
+            
+            private global::System.Data.DataColumn columnDataRapporto;
+            
+            private global::System.Data.DataColumn columnCodImpianto;
+            
+            private global::System.Data.DataColumn columnDescrizioneImpianto;
+            
+            private global::System.Data.DataColumn columnIndirizzoImpianto;
+            
+            private global::System.Data.DataColumn columnCodEnte;
+            
+            private global::System.Data.DataColumn columnDescrizioneEnte;
+            
+            private global::System.Data.DataColumn columnCodEnteFT;
+            
+            private global::System.Data.DataColumn columnDescrizioneENteFT;
+            
+            private global::System.Data.DataColumn columnRiferimentoCliente;
+            
+            private global::System.Data.DataColumn columnCodTipoIntervento;
+            
+            private global::System.Data.DataColumn columnTipologiaIntervento;
+            
+            private global::System.Data.DataColumn columnTerminiCommerciali;
+            
+            private global::System.Data.DataColumn columnTipoImpianto;
+            
+            private global::System.Data.DataColumn columnGuastoSegnalato;
+            
+            private global::System.Data.DataColumn columnDescrizioneIntervento;
+            
+            private global::System.Data.DataColumn columnIDStatoIntervento;
+            
+            private global::System.Data.DataColumn columnStatoIntervento;
+            
+            private global::System.Data.DataColumn columnApprovatoDaInk;
+            
+            private global::System.Data.DataColumn columnApprovatoDaChar;
+            
+            private global::System.Data.DataColumn columnTecnicoInk;
+            
+            private global::System.Data.DataColumn columnTecnicoChar;
+            
+            private global::System.Data.DataColumn columnNumeroDDT;
+            
+            private global::System.Data.DataColumn columnDataDDT;
+            
+            private global::System.Data.DataColumn columnScaricato;
+            
+            private global::System.Data.DataColumn columnKmRapportino;
+            
+            private global::System.Data.DataColumn columnPedaggioRapportino;
+            
+            private global::System.Data.DataColumn columnSpeseVitto;
+            
+            private global::System.Data.DataColumn columnNumeroTicket;
+            
+            private global::System.Data.DataColumn columnfgEliminato;
+            
+            private global::System.Data.DataColumn columnTotOreLavori;
+            
+            private global::System.Data.DataColumn columnEmailTecnico1Rapporto;
+            
+            private global::System.Data.DataColumn columnEmailTecnico2Rapporto;
+            
+            private global::System.Data.DataColumn columnSpeseAlloggio;
+            
+            private global::System.Data.DataColumn columnNumeroRapportoManuale;
+            
+            private global::System.Data.DataColumn columnPrTelefonoImpianto;
+            
+            private global::System.Data.DataColumn columnTelefonoImpianto;
+            
+            private global::System.Data.DataColumn columnDescrizioneSpeseAltro;
+            
+            private global::System.Data.DataColumn columnImportoSpeseAltro;
+            
+            private global::System.Data.DataColumn columnAnnotazioni;
+            
+            private global::System.Data.DataColumn columnTotOreViaggio;
+            
+            private global::System.Data.DataColumn columnOreViaggoAndata;
+            
+            private global::System.Data.DataColumn columnOreViaggoRitorno;
+            
+            private global::System.Data.DataColumn columnAnnotazioniRiservate;
+            
+            private global::System.Data.DataColumn columnGuastoRilevato;
+            
+            private global::System.Data.DataColumn columnTecnicoChar1;
+            
+            private global::System.Data.DataColumn columnTecnicoChar2;
+            
+            private global::System.Data.DataColumn columnIDStato;
+            
+            private global::System.Data.DataColumn columnDescrizioneStato;
+            
+            private global::System.Data.DataColumn columnTicketAPagamento;
+            
+            private global::System.Data.DataColumn columnDataOraUltimoInvio;
+            
+            private global::System.Data.DataColumn columnSerialeInvio;
+            
+            private global::System.Data.DataColumn columnDataOraChiusuraRapporto;
+            
+            private global::System.Data.DataColumn columnOrdineCliente;
+            
+            private global::System.Data.DataColumn columnOrdinePrestazione;
+            
+            private global::System.Data.DataColumn columnNumeroCommessa;
+            
+            private global::System.Data.DataColumn columnAnnotazioniImpianto;
+            
+            private global::System.Data.DataColumn columnTicketEsterno;
+            
+            private global::System.Data.DataColumn columnRapportoEsterno;
+            
+            private global::System.Data.DataColumn columnABSDataOraInizioLavori;
+            
+            private global::System.Data.DataColumn columnABSDataOraFineLavori;
+            
+            private global::System.Data.DataColumn columnABSTotOreLavori;
+            
+            private global::System.Data.DataColumn columnABSPartiRicambioUtilizzate;
+            
+            private global::System.Data.DataColumn columnABSArticolo;
+            
+            private global::System.Data.DataColumn columnABSMatricola;
+            
+            private global::System.Data.DataColumn columnABSsn;
+            
+            private global::System.Data.DataColumn columnABSsportello;
+            
+            private global::System.Data.DataColumn columnABSpropieta;
+            
+            private global::System.Data.DataColumn columnABScitta;
+            
+            private global::System.Data.DataColumn columnABSprov;
+            
+            private global::System.Data.DataColumn columnABSindirizzo;
+            
+            private global::System.Data.DataColumn columnABSNomeTecnico;
+            
+            private global::System.Data.DataColumn columnCodFiliale;
+            
+            private global::System.Data.DataColumn columnABSDataOraSospensione;
+            
+            private global::System.Data.DataColumn columnTotOreImpegnate;
+            
+            private global::System.Data.DataColumn columnNrRichiestaCliente;
+            
+            private global::System.Data.DataColumn columnRiferimentoOffertaConsuntivo;
+            
+            private global::System.Data.DataColumn columnNoteSuRapporto;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public RapportiABSDataTable() {
+                this.TableName = "RapportiABS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public event RapportiABSRowChangeEventHandler RapportiABSRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public event RapportiABSRowChangeEventHandler RapportiABSRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public event RapportiABSRowChangeEventHandler RapportiABSRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public event RapportiABSRowChangeEventHandler RapportiABSRowDeleted;
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class eza_ticketDataTable : global::System.Data.TypedTableBase<eza_ticketRow> {
+            
+            private global::System.Data.DataColumn columnid;
+            
+            private global::System.Data.DataColumn columnguid;
+            
+            private global::System.Data.DataColumn columncodice;
+            
+            private global::System.Data.DataColumn columndtApertura;
+            
+            private global::System.Data.DataColumn columnCodOpegestitoDA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public eza_ticketDataTable() {
+                this.TableName = "eza_ticket";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn idColumn {
+                get {
+                    return this.columnid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn guidColumn {
+                get {
+                    return this.columnguid;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn codiceColumn {
+                get {
+                    return this.columncodice;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn dtAperturaColumn {
+                get {
+                    return this.columndtApertura;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn CodOpegestitoDAColumn {
+                get {
+                    return this.columnCodOpegestitoDA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            internal void InitVars() {
+                this.columnid = base.Columns["id"];
+                this.columnguid = base.Columns["guid"];
+                this.columncodice = base.Columns["codice"];
+                this.columndtApertura = base.Columns["dtApertura"];
+                this.columnCodOpegestitoDA = base.Columns["CodOpegestitoDA"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            private void InitClass() {
+                this.columnid = new global::System.Data.DataColumn("id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnid);
+                this.columnguid = new global::System.Data.DataColumn("guid", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnguid);
+                this.columncodice = new global::System.Data.DataColumn("codice", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncodice);
+                this.columndtApertura = new global::System.Data.DataColumn("dtApertura", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndtApertura);
+                this.columnCodOpegestitoDA = new global::System.Data.DataColumn("CodOpegestitoDA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCodOpegestitoDA);
+                this.columnid.AllowDBNull = false;
+                this.columncodice.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new eza_ticketRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(eza_ticketRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class RapportiRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            internal RapportiRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class RapportiABSRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            internal RapportiABSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public class RapportiRowChangeEvent : global::System.EventArgs {
+            
+            private RapportiRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public RapportiRowChangeEvent(RapportiRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public RapportiRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public class RapportiABSRowChangeEvent : global::System.EventArgs {
+            
+            private RapportiABSRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public RapportiABSRowChangeEvent(RapportiABSRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public RapportiABSRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
