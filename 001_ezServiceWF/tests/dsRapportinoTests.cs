@@ -226,6 +226,8 @@ namespace ezServiceWF.Tests
             Assert.Equal("T-7", read.codice);
             Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), read.dtApertura);
             Assert.Equal("OP1", read.CodOpegestitoDA);
+            var copied = (dsRapportino.eza_ticketRow)ds.eza_ticket.Copy().Rows[0];
+            Assert.Equal("T-7", copied.codice);
         }
 
         [Fact]
