@@ -44,19 +44,17 @@ namespace WpfInkHost
         {
             // True reports OK, false (button2) reports Cancel; the event is skipped when no
             // handler is attached.
-            MyControlEventArgs args = new MyControlEventArgs(true);
             if (OnButtonClick != null)
             {
-                OnButtonClick(this, args);
+                OnButtonClick(this, new MyControlEventArgs(true));
             }
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)
         {
-            MyControlEventArgs args = new MyControlEventArgs(false);
             if (OnButtonClick != null)
             {
-                OnButtonClick(this, args);
+                OnButtonClick(this, new MyControlEventArgs(false));
             }
         }
         #endregion
